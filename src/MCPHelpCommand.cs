@@ -13,7 +13,7 @@ namespace Rhino.AI
     /// <summary>
     /// Opens the Rhino AI help webpage.
     /// </summary>
-    public class MCPHelpCommand : Command
+    public class MCPHelpCommand : Rhino.Commands.Command
     {
         /// <inheritdoc />
         public override string EnglishName => "MCPHelp";
